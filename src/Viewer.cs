@@ -61,7 +61,7 @@ namespace XfireChatlogViewer {
             if (conversation != null) {
                 // With no conversation selected nothing is copied and the clipboard keeps its
                 // contents.
-                Clipboard.SetText(conversation.GetClipboardText(), TextDataFormat.Text);
+                Clipboard.SetText(conversation.GetClipboardText(), TextDataFormat.UnicodeText);
             }
         }
     }
