@@ -33,7 +33,7 @@ namespace XfireChatlogViewer {
 
         /// <summary>
         /// The default constructor requires a directory to the user to start loading.
-        /// The constructor sets some variables and also starts the loading thread.
+        /// The constructor sets some variables and also creates the loading thread.
         /// </summary>
         /// <param name="userDirectory">
         /// The complete directory set to the given user
@@ -56,8 +56,8 @@ namespace XfireChatlogViewer {
             // they are in place.
             loadingThread = new Thread(chatHistory.Load);
             // Load runs on this background thread, so every callback below arrives off the UI
-            // thread and has to pass through Invoke.
-            loadingThread.Start();
+            // thread and has to pass through Invoke. The thread starts in OnLoad, once the window
+            // has a handle.
 
             // Sets the name in the title and the name textbox
             this.Text += username;
@@ -169,6 +169,15 @@ namespace XfireChatlogViewer {
         private void cancelLoadingButton_Click(object sender, EventArgs e) {
             this.loadingThread.Abort();
             Close();
+        }
+
+        /// <summary>
+        /// Starts the loading thread once the window and its controls have handles, so that
+        /// InvokeRequired tells the loading thread apart from the UI thread.
+        /// </summary>
+        protected override void OnLoad(EventArgs e) {
+            base.OnLoad(e);
+            this.loadingThread.Start();
         }
 
         /// <summary>

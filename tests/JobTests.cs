@@ -124,6 +124,21 @@ namespace XfireChatlogViewer.Tests {
         }
 
         [Test]
+        public void TheLoadWaitsForTheLoaderWindowAndUpdatesItOnTheUIThread() {
+            WriteAliceChatlogs();
+            using (Loader loader = new Loader(chatlog + @"\alice")) {
+                Button open = Find<Button>(loader, "openViewerButton");
+                int thread = 0;
+                open.EnabledChanged += delegate { thread = Thread.CurrentThread.ManagedThreadId; };
+                // Long enough for two files to load if the load did not wait for the window.
+                Thread.Sleep(500);
+                loader.Show();
+                PumpUntil(() => open.Enabled);
+                Assert.AreEqual(Thread.CurrentThread.ManagedThreadId, thread);
+            }
+        }
+
+        [Test]
         public void AMessageBeforeAnyStartLineFailsTheWholeLoad() {
             WriteAliceChatlogs();
             Write(Path.Combine(chatlog, "alice", "erin.txt"), "erin: a message before any start line");
