@@ -122,6 +122,10 @@ namespace XfireChatlogViewer {
                 // completion handlers run.
                 loadingProgressedMethod(1f);
                 loadingCompletedMethod();
+            } catch (System.Threading.ThreadAbortException) {
+
+                // A load cancelled by closing the loader is not reported as a failure.
+                loaded = false;
             } catch (Exception error) {
 
                 // Calls that not all chats are loaded succesfully

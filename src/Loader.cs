@@ -181,6 +181,14 @@ namespace XfireChatlogViewer {
         }
 
         /// <summary>
+        /// Closing the window, by Cancel or by its close box, also cancels the loading thread.
+        /// </summary>
+        protected override void OnFormClosed(FormClosedEventArgs e) {
+            this.loadingThread.Abort();
+            base.OnFormClosed(e);
+        }
+
+        /// <summary>
         /// Open viewer button should only be enabled when there is full succes in loading.
         /// </summary>
         private void openViewerButton_Click(object sender, EventArgs e) {

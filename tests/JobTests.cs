@@ -67,6 +67,27 @@ namespace XfireChatlogViewer.Tests {
             }
         }
 
+        /// <summary>
+        /// Pumps events until done, and tells whether the error box was shown. The box is modal: a
+        /// timer ticks inside its loop and closes it.
+        /// </summary>
+        private static bool ErrorBoxShown(Func<bool> done) {
+            bool shown = false;
+            using (System.Windows.Forms.Timer closer = new System.Windows.Forms.Timer()) {
+                closer.Interval = 20;
+                closer.Tick += delegate {
+                    Form box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Text == "ERROR - Loading Failed");
+                    if (box != null) {
+                        shown = true;
+                        box.Close();
+                    }
+                };
+                closer.Start();
+                PumpUntil(() => shown || done());
+            }
+            return shown;
+        }
+
         private static Loader ShowChatlog(StartForm start) {
             start.Show();
             Find<Button>(start, "chooseUserConfirmButton").PerformClick();
@@ -142,35 +163,30 @@ namespace XfireChatlogViewer.Tests {
         public void AMessageBeforeAnyStartLineFailsTheWholeLoad() {
             WriteAliceChatlogs();
             Write(Path.Combine(chatlog, "alice", "erin.txt"), "erin: a message before any start line");
-            bool errorShown = false;
-            using (StartForm start = new StartForm())
-            using (System.Windows.Forms.Timer closer = new System.Windows.Forms.Timer()) {
-                // The error box is modal: this timer ticks inside its loop and closes it.
-                closer.Interval = 20;
-                closer.Tick += delegate {
-                    Form box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Text == "ERROR - Loading Failed");
-                    if (box != null) {
-                        errorShown = true;
-                        box.Close();
-                    }
-                };
-                closer.Start();
+            using (StartForm start = new StartForm()) {
                 Loader loader = ShowChatlog(start);
-                PumpUntil(() => errorShown);
-                Assert.IsTrue(errorShown);
+                Assert.IsTrue(ErrorBoxShown(() => false));
                 Assert.AreEqual(Color.DarkRed, Find<ProgressBar>(loader, "userInfoProgressBar").ForeColor);
                 Assert.IsFalse(Find<Button>(loader, "openViewerButton").Enabled);
             }
         }
 
         [Test]
-        public void CancelClosesTheLoader() {
+        public void CancelOrTheCloseBoxClosesTheLoaderAndStopsTheLoadWithNoError() {
             WriteAliceChatlogs();
-            using (StartForm start = new StartForm()) {
-                Loader loader = ShowChatlog(start);
-                Find<Button>(loader, "cancelLoadingButton").PerformClick();
-                Assert.IsTrue(loader.IsDisposed);
-                Assert.IsEmpty(Application.OpenForms.OfType<Loader>());
+            foreach (bool cancel in new[] { true, false }) {
+                using (StartForm start = new StartForm()) {
+                    Loader loader = ShowChatlog(start);
+                    if (cancel) {
+                        Find<Button>(loader, "cancelLoadingButton").PerformClick();
+                    } else {
+                        loader.Close();
+                    }
+                    Assert.IsTrue(loader.IsDisposed);
+                    Assert.IsEmpty(Application.OpenForms.OfType<Loader>());
+                    DateTime end = DateTime.Now.AddSeconds(1);
+                    Assert.IsFalse(ErrorBoxShown(() => DateTime.Now > end));
+                }
             }
         }
 
