@@ -41,10 +41,10 @@ namespace XfireChatlogViewer
 			// String format after this point: "<nickname> (gamename) and <friendnickname> (gamename): <time>"
 			// Split the after-colon value in the time value
 			string[] split = line.Split(new char[] { ':' }, 2);
-			string[] split2 = split[0].Split(new string[] { " and ", " en " }, StringSplitOptions.None);
+			string[] nicknames = split[0].Split(new string[] { " and ", " en " }, StringSplitOptions.None);
 			
-			nickname = split2[0].Trim();
-			nicknameFriend = split2[1].Trim();
+			nickname = nicknames[0].Trim();
+			nicknameFriend = nicknames[1].Trim();
 			
 			// An unparseable time is logged and leaves startedString set, so GetStarted reports
 			// the default DateTime.
