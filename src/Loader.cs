@@ -77,10 +77,9 @@ namespace XfireChatlogViewer {
 
             // If the progress bar needes to be invoked
             if (userInfoProgressBar.InvokeRequired) {
-                ChatHistory.LoadingProgressed callback = new ChatHistory.LoadingProgressed(LoadingProgressed);
                 // Invoke blocks the loading thread until the UI thread has applied the value, so
                 // updates are shown in order.
-                this.Invoke(callback, progress);
+                this.Invoke(new ChatHistory.LoadingProgressed(LoadingProgressed), progress);
             } else {
                 Console.WriteLine("Progress: " + progress);
 
@@ -123,8 +122,7 @@ namespace XfireChatlogViewer {
         /// </param>
         private void LoadingFailed(Exception error) {
             if (userInfoProgressBar.InvokeRequired) {
-                ChatHistory.LoadingFailed callback = new ChatHistory.LoadingFailed(LoadingFailed);
-                this.Invoke(callback, error);
+                this.Invoke(new ChatHistory.LoadingFailed(LoadingFailed), error);
             } else {
 
                 // The bar stays at the value reached before the failure, and the open button stays
