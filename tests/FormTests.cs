@@ -8,11 +8,11 @@ namespace XfireChatlogViewer.Tests {
     using NUnit.Framework;
 
     /// <summary>
-    /// Runs each job through the forms as the program joins them. The chatlog folder is made in a
+    /// Drives the forms as a user does, from the start window on. The chatlog folder is made in a
     /// temporary ApplicationData folder, which Mono takes from XDG_CONFIG_HOME.
     /// </summary>
     [TestFixture]
-    public class JobTests {
+    public class FormTests {
 
         private string appData;
         private string chatlog;

@@ -14,7 +14,7 @@ namespace XfireChatlogViewer.Tests {
         public void StartAndEndLinesAreReadInEnglishAndDutch() {
             string folder = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
             string file = Path.Combine(folder, "carol.txt");
-            JobTests.Write(file,
+            FormTests.Write(file,
                 "Conversation started between alice (Game) and carol (Game): Tue, Feb. 03 14:05:09 2009",
                 "alice: hi",
                 "",
